@@ -1,0 +1,7 @@
+using System.Windows;
+using Telerik.Windows.Controls.Navigation;
+
+namespace WindowIsHidden {
+    public partial class App : Application {
+    }
+}
