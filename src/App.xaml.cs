@@ -1,5 +1,4 @@
 using System.Windows;
-using Telerik.Windows.Controls.Navigation;
 
 namespace WindowIsHidden {
     public partial class App : Application {
